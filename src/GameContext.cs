@@ -1,0 +1,50 @@
+using System;
+using UnityEngine;
+
+public class GameContext : MonoBehaviour
+{
+	public static GameContext gameContext;
+
+	public GameObject[] prefabs;
+
+	private void Awake()
+	{
+		// -1 equals SleepTimeout.NeverSleep, so the screen stays on during play.
+		Screen.sleepTimeout = -1;
+		// A later copy destroys itself before touching any managers, so setup runs only once.
+		if (GameContext.gameContext)
+		{
+			UnityEngine.Object.Destroy(base.gameObject);
+			return;
+		}
+		GameContext.gameContext = this;
+		GameManager.SetPackage("com.car.racer.traffic.crazy");
+		GameInterface @interface = new GameInterfaceImp();
+		@interface.SetInterface(@interface);
+		if (CarManager.Instance == null)
+		{
+			new CarManager(gameContext.prefabs.Length);
+		}
+		if (PlayerManager.Instance == null)
+		{
+			new PlayerManager();
+		}
+		if (SetManager.Instance == null)
+		{
+			new SetManager();
+		}
+		if (MapManager.Instance == null)
+		{
+			new MapManager();
+		}
+		if (GameMgr.Instance == null)
+		{
+			new GameMgr();
+		}
+		if (ResManager.Instance == null)
+		{
+			new ResManager();
+		}
+		Time.timeScale = 1f;
+	}
+}
