@@ -1,0 +1,7 @@
+public class GameInterfaceImp : GameInterface
+{
+	public void SetInterface(GameInterface gameInterface)
+	{
+		GameManager.gameInterface = gameInterface;
+	}
+}

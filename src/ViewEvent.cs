@@ -1,0 +1,5 @@
+public enum ViewEvent
+{
+	Game1,
+	Game2
+}
