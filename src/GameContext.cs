@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 public class GameContext : MonoBehaviour
@@ -12,12 +11,12 @@ public class GameContext : MonoBehaviour
 		// -1 equals SleepTimeout.NeverSleep, so the screen stays on during play.
 		Screen.sleepTimeout = -1;
 		// A later copy destroys itself before touching any managers, so setup runs only once.
-		if (GameContext.gameContext)
+		if (gameContext)
 		{
-			UnityEngine.Object.Destroy(base.gameObject);
+			Destroy(gameObject);
 			return;
 		}
-		GameContext.gameContext = this;
+		gameContext = this;
 		GameManager.SetPackage("com.car.racer.traffic.crazy");
 		GameInterface @interface = new GameInterfaceImp();
 		@interface.SetInterface(@interface);
