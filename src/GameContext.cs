@@ -8,8 +8,7 @@ public class GameContext : MonoBehaviour
 
 	private void Awake()
 	{
-		// -1 equals SleepTimeout.NeverSleep, so the screen stays on during play.
-		Screen.sleepTimeout = -1;
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 		// A later copy destroys itself before touching any managers, so setup runs only once.
 		if (gameContext)
 		{

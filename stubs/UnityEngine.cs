@@ -29,6 +29,8 @@ namespace UnityEngine
 
 	public static class Screen { public static int sleepTimeout; }
 
+	public static class SleepTimeout { public const int NeverSleep = -1; }
+
 	public static class Time { public static float timeScale; }
 
 	public static class Application { public static void OpenURL(string url) => Console.WriteLine("OpenURL " + url); }
