@@ -17,8 +17,8 @@ public class GameContext : MonoBehaviour
 		}
 		gameContext = this;
 		GameManager.SetPackage("com.car.racer.traffic.crazy");
-		GameInterface @interface = new GameInterfaceImp();
-		@interface.SetInterface(@interface);
+		GameInterface gameInterface = new GameInterfaceImp();
+		gameInterface.SetInterface(gameInterface);
 		if (CarManager.Instance == null)
 		{
 			new CarManager(gameContext.prefabs.Length);
